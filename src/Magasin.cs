@@ -1,0 +1,6 @@
+namespace DBO_ShopMob
+{
+    public class Magasin
+    {
+    }
+}
